@@ -20,9 +20,9 @@ namespace RuleFunctions
             {
                 return DateTime.Parse(txt);
             }
-            catch (FormatException e)
+            catch (FormatException)
             {
-                throw e;
+                throw;
             }
         }
 
